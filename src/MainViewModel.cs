@@ -42,7 +42,7 @@ namespace WpfApplication2
         private void ChangeCommandExecute(object p)
         {
             // Any count other than ten, including zero, appends five entries, so the list can grow
-            // past ten if it ever started below five.
+            // past ten if it ever held more than five.
             if (this.items.Count != 10)
 	        {
                 for (int i = 5; i <= 9; i++)
